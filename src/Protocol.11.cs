@@ -113,6 +113,83 @@ namespace QualeTra.Protocol
         #endregion
     }
 
+    [global::System.Serializable, global::OneBuf.ProtoContract(Name=@"NGTLeagueSummary")]
+    public class NGTLeagueSummary : global::OneBuf.IExtensible
+    {
+        private global::OneBuf.IExtension extensionObject;
+        public NGTLeagueSummary() {}
+        
+        private uint _id = default(uint);
+        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        private string _name = "";
+        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private uint _level = default(uint);
+        [global::OneBuf.ProtoMember(3, IsRequired = false, Name=@"level", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+        private ushort _memberCount = default(ushort);
+        [global::OneBuf.ProtoMember(4, IsRequired = false, Name=@"memberCount", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(ushort))]
+        public ushort memberCount
+        {
+            get { return _memberCount; }
+            set { _memberCount = value; }
+        }
+        private ushort _maxCount = default(ushort);
+        [global::OneBuf.ProtoMember(5, IsRequired = false, Name=@"maxCount", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(ushort))]
+        public ushort maxCount
+        {
+            get { return _maxCount; }
+            set { _maxCount = value; }
+        }
+        private string _leaderName = "";
+        [global::OneBuf.ProtoMember(6, IsRequired = false, Name=@"leaderName", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string leaderName
+        {
+            get { return _leaderName; }
+            set { _leaderName = value; }
+        }
+        private QualeTra.Protocol.NGTCondition _condition = default(QualeTra.Protocol.NGTCondition);
+        [global::OneBuf.ProtoMember(7, IsRequired = false, Name=@"condition", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(QualeTra.Protocol.NGTCondition))]
+        public QualeTra.Protocol.NGTCondition condition
+        {
+            get { return _condition; }
+            set { _condition = value; }
+        }
+        private QualeTra.Protocol.NGTLeagueFlagInfo _leagueFlag = default(QualeTra.Protocol.NGTLeagueFlagInfo);
+        [global::OneBuf.ProtoMember(8, IsRequired = false, Name=@"leagueFlag", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(QualeTra.Protocol.NGTLeagueFlagInfo))]
+        public QualeTra.Protocol.NGTLeagueFlagInfo leagueFlag
+        {
+            get { return _leagueFlag; }
+            set { _leagueFlag = value; }
+        }
+
+        #region Implementation of IExtensible
+        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        #endregion
+    }
+
     [global::System.Serializable, global::OneBuf.ProtoContract(Name=@"NGAckLeagueList")]
     public class NGAckLeagueList : global::OneBuf.IExtensible
     {
@@ -157,6 +234,27 @@ namespace QualeTra.Protocol
         public global::System.Collections.Generic.List<QualeTra.Protocol.NGTLeagueSummary> leagueList
         {
             get { return _leagueList; }
+        }
+
+        #region Implementation of IExtensible
+        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        #endregion
+    }
+
+    [global::System.Serializable, global::OneBuf.ProtoContract(Name=@"NGTLeagueFlag")]
+    public class NGTLeagueFlag : global::OneBuf.IExtensible
+    {
+        private global::OneBuf.IExtension extensionObject;
+        public NGTLeagueFlag() {}
+        
+        private byte _shape = default(byte);
+        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"shape", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(byte))]
+        public byte shape
+        {
+            get { return _shape; }
+            set { _shape = value; }
         }
 
         #region Implementation of IExtensible
@@ -380,6 +478,64 @@ namespace QualeTra.Protocol
         public global::System.Collections.Generic.List<QualeTra.Protocol.NGAckBattleLeagueLobbyInfo> LeagueInfoList
         {
             get { return _LeagueInfoList; }
+        }
+
+        #region Implementation of IExtensible
+        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        #endregion
+    }
+
+    [global::System.Serializable, global::OneBuf.ProtoContract(Name=@"NGTCondition")]
+    public class NGTCondition : global::OneBuf.IExtensible
+    {
+        private global::OneBuf.IExtension extensionObject;
+        public NGTCondition() {}
+        
+        private uint _level = default(uint);
+        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+        private uint _power = default(uint);
+        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"power", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint power
+        {
+            get { return _power; }
+            set { _power = value; }
+        }
+
+        #region Implementation of IExtensible
+        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        #endregion
+    }
+
+    [global::System.Serializable, global::OneBuf.ProtoContract(Name=@"NGTLeagueFlagInfo")]
+    public class NGTLeagueFlagInfo : global::OneBuf.IExtensible
+    {
+        private global::OneBuf.IExtension extensionObject;
+        public NGTLeagueFlagInfo() {}
+        
+        private byte _shape = default(byte);
+        [global::OneBuf.ProtoMember(1, IsRequired = false, Name=@"shape", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(byte))]
+        public byte shape
+        {
+            get { return _shape; }
+            set { _shape = value; }
+        }
+        private uint _level = default(uint);
+        [global::OneBuf.ProtoMember(2, IsRequired = false, Name=@"level", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint level
+        {
+            get { return _level; }
+            set { _level = value; }
         }
 
         #region Implementation of IExtensible

@@ -36,6 +36,72 @@ namespace QualeTra.Protocol
         }
     }
 
+    [global::System.Serializable, ProtoContract(Name = @"NGTLeagueMember")]
+    public class NGTLeagueMember : IExtensible
+    {
+
+        private IExtension extensionObject;
+
+        private uint _uid = 0;
+        [global::OneBuf.ProtoMember(1, IsRequired = false, Name = @"uid", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint uid
+        {
+            get { return _uid; }
+            set { _uid = value; }
+        }
+
+        private string _name = @"";
+        [global::OneBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+
+        private uint _level = 0;
+        [global::OneBuf.ProtoMember(3, IsRequired = false, Name = @"level", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+
+        private uint _power = 0;
+        [global::OneBuf.ProtoMember(4, IsRequired = false, Name = @"power", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint power
+        {
+            get { return _power; }
+            set { _power = value; }
+        }
+
+        private uint _oposition = 0;
+        [global::OneBuf.ProtoMember(5, IsRequired = false, Name = @"oposition", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint oposition
+        {
+            get { return _oposition; }
+            set { _oposition = value; }
+        }
+
+        private uint _offline = 0;
+        [global::OneBuf.ProtoMember(6, IsRequired = false, Name = @"offline", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint offline
+        {
+            get { return _offline; }
+            set { _offline = value; }
+        }
+
+        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
     [global::System.Serializable, ProtoContract(Name = @"NGAckLeagueMemberList")]
     public class NGAckLeagueMemberList : IExtensible
     {
@@ -74,6 +140,54 @@ namespace QualeTra.Protocol
         public global::System.Collections.Generic.List<NGTLeagueMember> members
         {
             get { return _members; }
+        }
+
+        global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::OneBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+    [global::System.Serializable, ProtoContract(Name = @"NGTApplySummary")]
+    public class NGTApplySummary : IExtensible
+    {
+
+        private IExtension extensionObject;
+
+        private uint _uid = 0;
+        [global::OneBuf.ProtoMember(1, IsRequired = false, Name = @"uid", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint uid
+        {
+            get { return _uid; }
+            set { _uid = value; }
+        }
+
+        private string _name = @"";
+        [global::OneBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::OneBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+
+        private uint _level = 0;
+        [global::OneBuf.ProtoMember(3, IsRequired = false, Name = @"level", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+
+        private uint _power = 0;
+        [global::OneBuf.ProtoMember(4, IsRequired = false, Name = @"power", DataFormat = global::OneBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint power
+        {
+            get { return _power; }
+            set { _power = value; }
         }
 
         global::OneBuf.IExtension global::OneBuf.IExtensible.GetExtensionObject(bool createIfMissing)

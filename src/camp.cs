@@ -4,6 +4,60 @@ using System.Collections.Generic;
 using System.ComponentModel;
 namespace QualeTra.Protocol
 {
+    [ProtoContract(Name=@"NGTCampGrainHero")]
+    [Serializable]
+    public class NGTCampGrainHero : IExtensible
+    {
+        private IExtension extensionObject;
+        
+        private uint _iconId = default(uint);
+        [ProtoMember(1, IsRequired = false, Name=@"iconId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(uint))]
+        public uint iconId
+        {
+          get { return _iconId; }
+          set { _iconId = value; }
+        }
+        
+        private uint _evolveid = default(uint);
+        [ProtoMember(2, IsRequired = false, Name=@"evolveid", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(uint))]
+        public uint evolveid
+        {
+          get { return _evolveid; }
+          set { _evolveid = value; }
+        }
+        
+        private ushort _level = default(ushort);
+        [ProtoMember(3, IsRequired = false, Name=@"level", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(ushort))]
+        public ushort level
+        {
+          get { return _level; }
+          set { _level = value; }
+        }
+        
+        private uint _awakeLv = default(uint);
+        [ProtoMember(4, IsRequired = false, Name=@"awakeLv", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(uint))]
+        public uint awakeLv
+        {
+          get { return _awakeLv; }
+          set { _awakeLv = value; }
+        }
+        
+        private uint _armsLv = default(uint);
+        [ProtoMember(5, IsRequired = false, Name=@"armsLv", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(uint))]
+        public uint armsLv
+        {
+          get { return _armsLv; }
+          set { _armsLv = value; }
+        }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+          => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    
     [ProtoContract(Name=@"NGTCampGrainCar")]
     [Serializable]
     public class NGTCampGrainCar : IExtensible
