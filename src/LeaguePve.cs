@@ -127,10 +127,10 @@ namespace QualeTra.Protocol
             get { return _nNameLen; }
             set { _nNameLen = value; }
         }
-        private byte _sleadername = default(byte);
+        private byte[] _sleadername = null;
         [global::OneBuf.ProtoMemberAttribute(2, IsRequired = false, Name = "sleadername", DataFormat = global::OneBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(default(byte))]
-        public byte sleadername
+        [global::System.ComponentModel.DefaultValue(null)]
+        public byte[] sleadername
         {
             get { return _sleadername; }
             set { _sleadername = value; }

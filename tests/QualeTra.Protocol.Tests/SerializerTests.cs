@@ -55,6 +55,16 @@ namespace QualeTra.Protocol.Tests
         }
 
         [Fact]
+        public void ReadsTheLeadersWholeNameBesideItsLength()
+        {
+            var notice = Read<NGNtyOpenLeaguePve>("0805" + "1205416C696365" + "1809"); // 1 nNameLen, 2 "Alice", 3 unPveID
+
+            Assert.Equal(5, notice.nNameLen);
+            Assert.Equal("Alice"u8.ToArray(), notice.sleadername);
+            Assert.Equal(9u, notice.unPveID);
+        }
+
+        [Fact]
         public void KeepsFieldsTheMessageDoesNotDeclare()
         {
             IExtensible fresh = new NGReqCampGrainInfo();
